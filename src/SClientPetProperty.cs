@@ -1,4 +1,3 @@
-using System;
 /// <summary>
 /// 同步给客户端的宠物属性
 /// </summary>
@@ -77,4 +76,4 @@ public class SClientPetCoe
     public System.Int32 m_iHPA;
     public System.Int32 m_iHPB;
     public System.Int32 m_iHPC;
-};
+}
